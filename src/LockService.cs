@@ -130,7 +130,7 @@ namespace StraightApp
             // Tilt from horizontal: 90 minus the angle between gravity and the screen normal. Flat
             // face up, with z = 9.8 and x = y = 0, gives acos(1) = 0, so 90; held upright, with z
             // = 0, gives acos(0) = 90°, so 0.
-            double D = Math.Sqrt(xValue * xValue + yValue * yValue + zValue * zValue);
+            double D = Math.Sqrt((double)xValue * xValue + (double)yValue * yValue + (double)zValue * zValue);
             double tutum = Math.Acos(zValue / D);
             double derece = tutum * 180 / Math.PI;
             double yatayaAcisi = 90 - derece;

@@ -6,6 +6,22 @@ namespace StraightApp {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
 	public partial class Resource {
 		
+		public partial class Array {
+			
+			// aapt resource value: 0x7f0c0000
+			public const int AngleString = 2131492864;
+			
+			// aapt resource value: 0x7f0c0001
+			public const int DurationString = 2131492865;
+			
+			static Array() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Array() {
+			}
+		}
+		
 		public partial class Drawable {
 			
 			// aapt resource value: 0x7f020000
@@ -469,6 +485,15 @@ namespace StraightApp {
 			
 			// aapt resource value: 0x7f020098
 			public const int StraightApp = 2130837656;
+			
+			// aapt resource value: 0x7f02009a
+			public const int logo2 = 2130837658;
+			
+			// aapt resource value: 0x7f02009b
+			public const int movingimage = 2130837659;
+			
+			// aapt resource value: 0x7f02009c
+			public const int movingtext = 2130837660;
 			
 			static Drawable() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -957,6 +982,30 @@ namespace StraightApp {
 			// aapt resource value: 0x7f070014
 			public const int wrap_content = 2131165204;
 			
+			// aapt resource value: 0x7f07009f
+			public const int ButtonLogOut = 2131165343;
+			
+			// aapt resource value: 0x7f0700a0
+			public const int Image = 2131165344;
+			
+			// aapt resource value: 0x7f0700a1
+			public const int linearIntroScreen = 2131165345;
+			
+			// aapt resource value: 0x7f0700a2
+			public const int linearLockActivity = 2131165346;
+			
+			// aapt resource value: 0x7f0700a3
+			public const int linearStartScreen = 2131165347;
+			
+			// aapt resource value: 0x7f0700a4
+			public const int spinnerItem = 2131165348;
+			
+			// aapt resource value: 0x7f0700a5
+			public const int txtViewAngle = 2131165349;
+			
+			// aapt resource value: 0x7f0700a6
+			public const int YouDon = 2131165350;
+			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1126,6 +1175,18 @@ namespace StraightApp {
 			
 			// aapt resource value: 0x7f03002b
 			public const int support_simple_spinner_dropdown_item = 2130903083;
+			
+			// aapt resource value: 0x7f03002c
+			public const int IntroScreen = 2130903084;
+			
+			// aapt resource value: 0x7f03002d
+			public const int LockActivity = 2130903085;
+			
+			// aapt resource value: 0x7f03002e
+			public const int spinner_layout = 2130903086;
+			
+			// aapt resource value: 0x7f03002f
+			public const int StartScreen = 2130903087;
 			
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1443,6 +1504,9 @@ namespace StraightApp {
 			
 			// aapt resource value: 0x7f090000
 			public const int wallet_buy_button_place_holder = 2131296256;
+			
+			// aapt resource value: 0x7f090062
+			public const int degree = 2131296354;
 			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -258,7 +258,7 @@ namespace StraightApp
             float yValue = e.Values[1];
             float zValue = e.Values[2];
 
-            double D = Math.Sqrt(xValue * xValue + yValue * yValue + zValue * zValue);
+            double D = Math.Sqrt((double)xValue * xValue + (double)yValue * yValue + (double)zValue * zValue);
             double tutum = Math.Acos(zValue / D);
             double derece = tutum * 180 / Math.PI;
             double yatayaAcisi = 90 - derece;
@@ -367,6 +367,8 @@ namespace StraightApp
                             this.StartService(service);
                         }
 
+                        GAService.GetGASInstance().Track_App_Event(GAService.GAEventCategory.Category2, "Angle changed as 40-90");
+                        
                         break;
                     }
                 case 3:

@@ -10,8 +10,12 @@ namespace StraightApp
     /// </summary>
     public class WebApi
     {
-        public const string register_url = "https://posture-api.example/api/register/YOUR_API_KEY";
-        public const string check_url = "https://posture-api.example/api/checkuser/YOUR_API_KEY";
+        /// <summary>
+        /// The service's address comes from the setting POSTURE_API_URL, else the address written here.
+        /// </summary>
+        static string api_url { get { return System.Environment.GetEnvironmentVariable("POSTURE_API_URL") ?? "https://posture-api.example"; } }
+        public static string register_url { get { return api_url + "/api/register/YOUR_API_KEY"; } }
+        public static string check_url { get { return api_url + "/api/checkuser/YOUR_API_KEY"; } }
         public class RegisterRequest
         {
             public string machineid { get; set; }
