@@ -34,7 +34,7 @@ namespace Android.App
         internal View Content;
         internal bool Resumed;
 
-        public bool IsFinishing { get; private set; }
+        internal bool IsFinishing { get; private set; }
 
         protected internal virtual void OnCreate(Bundle savedInstanceState) { }
 

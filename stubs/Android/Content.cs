@@ -70,7 +70,7 @@ namespace Android.Content
 
         public Intent() { }
 
-        public Intent(string action) => Action = action;
+        internal Intent(string action) => Action = action;
 
         public Intent(Context packageContext, Type type) => Component = type;
 

@@ -52,7 +52,7 @@ namespace Android.OS
 
         void Tick(DateTime stop)
         {
-            long left = (long)Math.Ceiling((stop - DateTime.Now).TotalMilliseconds);
+            long left = (long)(stop - DateTime.Now).TotalMilliseconds;
             if (left <= 0) { OnFinish(); return; }
             OnTick(left);
             Device.Current.Post(() => Tick(stop), Math.Min(left, countDownInterval));

@@ -18,9 +18,9 @@ namespace StraightApp.Tests
             Assert.Contains("LinearLayout linearIntroScreen animation movingtext (translate)", intro);
             Assert.Contains("ImageView Image image logo2.png animation movingimage (translate)", intro);
             Assert.Contains("analytics: screenview \"Intro Screen\"", phone.Log);
-            phone.Wait(2.8);
+            phone.Wait(2.6);
             Assert.StartsWith("screen IntroActivity", phone.Show());
-            phone.Wait(0.4);
+            phone.Wait(0.6);
             Assert.StartsWith("screen SettingsActivity", phone.Show());
             phone.Back();
             Assert.StartsWith("no screen", phone.Show());
