@@ -12,10 +12,9 @@ namespace StraightApp
     {
         public override void OnReceive(Context context, Intent intent)
         {
-            // The user row is created by the settings screen on first run; before that this lookup
-            // has no row to read.
+            // The user row is created by the settings screen on first run; before that there is nothing switched on.
             User user = DatabaseOperations.GetFirstRowOfUserTable();
-            if (user.IsServiceActivated)
+            if (user != null && user.IsServiceActivated)
             {
                 Intent service = new Intent(context, typeof(LockService));
                 context.StartService(service);

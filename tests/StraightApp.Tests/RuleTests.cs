@@ -67,6 +67,19 @@ namespace StraightApp.Tests
         }
 
         [Fact]
+        public void BootWithNoStoredUserStartsNothingAndDoesNotCrash()
+        {
+            Device phone = Phones.Install();
+            phone.NetworkConnected = false;
+            phone.Launch();
+            phone.Wait(3);
+            phone.Boot();
+            Assert.Equal("broadcast BOOT_COMPLETED to BootCompleted", phone.Log.Last());
+            Assert.DoesNotContain(phone.Log, line => line.StartsWith("FATAL EXCEPTION"));
+            Assert.Null(LockService.instance);
+        }
+
+        [Fact]
         public void AChoiceEqualToTheStoredOneStoresAndRestartsNothing()
         {
             Device phone = Phones.AtSettings();
