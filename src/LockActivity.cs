@@ -22,7 +22,7 @@ namespace StraightApp
         /// between OnResume and OnPause.
         /// </summary>
         static internal LockActivity instance;
-        static private AdView _bannerad;
+        private AdView _bannerad;
 
         protected override void OnCreate(Bundle bundle)
         {
@@ -79,6 +79,13 @@ namespace StraightApp
             Finish();
             instance = null;
             LockService.isBusy = false;
+        }
+
+        protected override void OnDestroy()
+        {
+            base.OnDestroy();
+
+            if (_bannerad != null) { _bannerad.Destroy(); }
         }
     }
 }

@@ -29,7 +29,7 @@ namespace StraightApp
         ToggleButton toggleButtonService;
         Spinner spinnerAngle;
         Spinner spinnerDuration;
-        static private AdView _bannerad;
+        private AdView _bannerad;
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
@@ -175,7 +175,6 @@ namespace StraightApp
             // were never set up.
             if (toggleButtonService == null) { return; }
 
-            base.OnResume();
             User user = DatabaseOperations.GetFirstRowOfUserTable();
 
             // CallOnClick runs the toggle handler, which saves the same state back and starts or
@@ -237,9 +236,15 @@ namespace StraightApp
 
             if(_bannerad!=null){_bannerad.Pause();}
             
-            base.OnPause();
             // A null check is needed because the manager is not set when OnCreate returned early.
             if (sensorManager != null) { sensorManager.UnregisterListener(this); }
+        }
+
+        protected override void OnDestroy()
+        {
+            base.OnDestroy();
+
+            if (_bannerad != null) { _bannerad.Destroy(); }
         }
 
         public void OnAccuracyChanged(Sensor sensor, SensorStatus accuracy)

@@ -42,6 +42,8 @@ namespace Android.App
 
         protected internal virtual void OnPause() { }
 
+        protected internal virtual void OnDestroy() { }
+
         public virtual void OnBackPressed() => Finish();
 
         public void SetContentView(int layoutResID) => Content = new LayoutInflater(this).Inflate(layoutResID, null, false);

@@ -262,6 +262,7 @@ namespace Android.Host
             Activities.Remove(activity);
             Print("screen closed: " + activity.GetType().Name);
             ResumeFront();
+            activity.OnDestroy();
         });
 
         void PauseFront()

@@ -42,6 +42,8 @@ namespace Android.Gms.Ads
 
         public void Pause() { }
 
+        public void Destroy() { }
+
         internal override string Details => " " + AdSize + " " + AdUnitId + (requested ? " ad requested" : "");
     }
 }
